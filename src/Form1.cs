@@ -106,6 +106,7 @@ namespace SjakkKlokke
                 lblTips2.Visible = false;
 
                 bSetTime.Text = "Start";
+                bPause.Text = "Pause";
                 toolStripStatusLabel1.Text = "Insert desired time in textboxes and click on 'Start'.";
             }
         }
