@@ -193,21 +193,22 @@ namespace SjakkKlokke
             }
 
             // 1799 is the first tick under three minutes. An exact match makes each warning fire
-            // once, and the else-if chain allows only one sound per tick.
+            // once, and the else-if chain allows only one sound per tick. A flag of 1 plays
+            // asynchronously, so the running clock keeps its ticks.
             if (timeLeft1 == 1799)
             {
                 if (threeMinWarning == true)
-                { PlaySound("ding.wav", new System.IntPtr(), 0); }
+                { PlaySound("ding.wav", new System.IntPtr(), 1); }
             }
             else if (timeLeft1 == 1199)
             {
                 if (twoMinWarning == true)
-                { PlaySound("ding.wav", new System.IntPtr(), 0); }
+                { PlaySound("ding.wav", new System.IntPtr(), 1); }
             }
             else if (timeLeft1 == 599)
             {
                 if (oneMinWarning == true)
-                { PlaySound("ding.wav", new System.IntPtr(), 0); }
+                { PlaySound("ding.wav", new System.IntPtr(), 1); }
             }
         }
 
@@ -232,17 +233,17 @@ namespace SjakkKlokke
             if (timeLeft2 == 1799)
             {
                 if (threeMinWarning == true)
-                { PlaySound("ding.wav", new System.IntPtr(), 0); }
+                { PlaySound("ding.wav", new System.IntPtr(), 1); }
             }
             else if (timeLeft2 == 1199)
             {
                 if (twoMinWarning == true)
-                { PlaySound("ding.wav", new System.IntPtr(), 0); }
+                { PlaySound("ding.wav", new System.IntPtr(), 1); }
             }
             else if (timeLeft2 == 599)
             {
                 if (oneMinWarning == true)
-                { PlaySound("ding.wav", new System.IntPtr(), 0); }
+                { PlaySound("ding.wav", new System.IntPtr(), 1); }
             }
 
         }
@@ -344,6 +345,7 @@ namespace SjakkKlokke
         {
             nyFormSoundOptions = new formSoundOptions();
             nyFormSoundOptions.ShowDialog();
+            nyFormSoundOptions.Dispose();
             
         }
 
@@ -398,6 +400,7 @@ namespace SjakkKlokke
         {
             nyDonateDialog = new formDonateDialog();
             nyDonateDialog.ShowDialog();
+            nyDonateDialog.Dispose();
         }
         #endregion
 

@@ -118,6 +118,10 @@ namespace SjakkKlokke.Tests
                 Assert.True(Get<CheckBox>(f, "cbWhite1").Enabled);
                 Assert.Equal("Start", Get<Button>(f, "bSetTime").Text);
                 Assert.Equal("Pause", bPause.Text);
+
+                Start(f, "5", "5");
+                bPause.PerformClick();
+                Assert.False(Running(f, "timer1") || Running(f, "timer2"));
             }
         }
 
