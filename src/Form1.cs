@@ -74,12 +74,11 @@ namespace SjakkKlokke
                     bSetTime.Text = "Set new time";
 
 
-                    // White moves first, so White's clock starts. StartTimer2_StopTimer1 runs
-                    // timer1, which belongs to player 1.
+                    // White moves first, so White's clock starts. Player 1's clock is timer1.
                     if (player1White == true)
-                        StartTimer2_StopTimer1();
+                        StopTimer2_StartTimer1();
                     else
-                        StartTimer1_StopTimer2();
+                        StopTimer1_StartTimer2();
                 }
             }
             else if (bSetTime.Text == "Set new time")
@@ -250,19 +249,19 @@ namespace SjakkKlokke
 
         private void bShift1_Click(object sender, EventArgs e)
         {
-            StartTimer1_StopTimer2();
+            StopTimer1_StartTimer2();
         }
 
         private void bShift2_Click(object sender, EventArgs e)
         {
-            StartTimer2_StopTimer1();
+            StopTimer2_StartTimer1();
         }
 
         /// <summary>
         /// Called when player 1 finishes a move. It stops timer1, starts timer2 and leaves only
         /// player 2's button enabled and focused, so space or enter ends player 2's move.
         /// </summary>
-        private void StartTimer1_StopTimer2()
+        private void StopTimer1_StartTimer2()
         {
             timer1.Stop();
             timer2.Start();
@@ -283,7 +282,7 @@ namespace SjakkKlokke
         /// The mirror of the method above. It stops timer2, starts timer1 and hands control to
         /// player 1's button.
         /// </summary>
-        private void StartTimer2_StopTimer1()
+        private void StopTimer2_StartTimer1()
         {
             timer2.Stop();
             timer1.Start();
