@@ -374,7 +374,7 @@ namespace SjakkKlokke
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            bool boolean = true;
+            bool booleanTextsStored = true;
 
             // Save user options on shutdown
             try
@@ -386,11 +386,11 @@ namespace SjakkKlokke
             }
             catch
             {
-                boolean = false;
+                booleanTextsStored = false;
             }
 
             // Settings are saved only when both texts were stored.
-            if (boolean == true)
+            if (booleanTextsStored == true)
             Properties.Settings.Default.Save();
             
         }
