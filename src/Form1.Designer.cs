@@ -270,7 +270,7 @@ namespace SjakkKlokke
             this.cbWhite1.TabIndex = 35;
             this.cbWhite1.Text = "Play White";
             this.cbWhite1.UseVisualStyleBackColor = true;
-            this.cbWhite1.Click += new System.EventHandler(this.cbWhite1_Click_1);
+            this.cbWhite1.Click += new System.EventHandler(this.cbWhite1_Click);
             // 
             // comboTid1
             // 

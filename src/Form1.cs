@@ -361,7 +361,7 @@ namespace SjakkKlokke
             bShift1.Image = Properties.Resources.knappSVART_5_;
         }
 
-        private void cbWhite1_Click_1(object sender, EventArgs e)
+        private void cbWhite1_Click(object sender, EventArgs e)
         {
             cbWhite1.Checked = true;
             cbWhite2.Checked = false;
